@@ -1,0 +1,7 @@
+namespace Hello_world
+{
+public interface IMessagePrinter
+    {
+        void PrintMessage(string message);
+    }
+}
