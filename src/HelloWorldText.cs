@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using Xunit;
 
 namespace Hello_world
@@ -13,6 +15,17 @@ public class HelloWorldText
             myMessagePrinter.PrintMessage("Hello world");
 
             Assert.Equal(((TestMessagePrinter)myMessagePrinter).LastPrintedMessage, "Hello world");
+        }
+
+        [Fact]
+        public void IsHelloworldPrintedByProgram()
+        {
+            StringWriter output = new StringWriter();
+            Console.SetOut(output);
+
+            Program.PrintHelloWorld();
+
+            Assert.Equal("Hello world" + Environment.NewLine, output.ToString());
         }
             
     }
