@@ -12,7 +12,7 @@ namespace Hello_world
 
         public static void PrintHelloWorld()
         {
-            Console.WriteLine("Hello world");
+            new ConsoleMessagePrinter().PrintMessage("Hello world");
         }
 
     }
