@@ -1,5 +1,3 @@
-using System;
-
 namespace Hello_world
 {
     class Program
